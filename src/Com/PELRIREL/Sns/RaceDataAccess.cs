@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 
-using Com.XFramework.Log;
-using Com.XFramework.Serialization;
-
 namespace Com.PELRIREL.Sns
 {
 	/// <summary>

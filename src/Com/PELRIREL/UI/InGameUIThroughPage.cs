@@ -7,7 +7,6 @@ using Com.PELRIREL.StageTask;
 using Com.PELRIREL.Object;
 using Com.XFramework.Event;
 using Com.PELRIREL.Sns;
-using Com.PELRIREL.Resource;
 
 namespace Com.PELRIREL.UI
 {

@@ -1,0 +1,10 @@
+namespace Com.PELRIREL.Object
+{
+	/// <summary>
+	/// The player's object (ObjectType.MainRole), with the score of the stage.
+	/// </summary>
+	public class Player
+	{
+		public int score;
+	}
+}
