@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Com.PELRIREL.ConfigData;
 using Com.PELRIREL.Data;
@@ -61,7 +62,7 @@ public class GameTest
 	/// </summary>
 	protected static object[] EventsOf<T>(Action action) where T : XEvent
 	{
-		System.Collections.Generic.List<object> seen = new System.Collections.Generic.List<object>();
+		List<object> seen = new List<object>();
 		XEventSubscriber subscriber = e => seen.Add(e.data);
 		XEventBus.RegisterEvent<T>(subscriber);
 		try
