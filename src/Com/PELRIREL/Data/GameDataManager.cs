@@ -33,8 +33,7 @@ namespace Com.PELRIREL.Data
 
 		GameDataManager()
 		{
-			string path = System.IO.Path.Combine(profileFolder, "profile.json");
-			data = File.Exists(path) ? JsonConvert.DeserializeObject<SaveData>(File.ReadAllText(path)) : new SaveData();
+			data = File.Exists(ProfilePath()) ? JsonConvert.DeserializeObject<SaveData>(File.ReadAllText(ProfilePath())) : new SaveData();
 		}
 
 		/// <summary>
@@ -43,7 +42,12 @@ namespace Com.PELRIREL.Data
 		public void SaveAsync()
 		{
 			Directory.CreateDirectory(profileFolder);
-			File.WriteAllText(System.IO.Path.Combine(profileFolder, "profile.json"), JsonConvert.SerializeObject(data, Formatting.Indented));
+			File.WriteAllText(ProfilePath(), JsonConvert.SerializeObject(data, Formatting.Indented));
+		}
+
+		static string ProfilePath()
+		{
+			return System.IO.Path.Combine(profileFolder, "profile.json");
 		}
 	}
 }
