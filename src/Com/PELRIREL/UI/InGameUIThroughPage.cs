@@ -46,9 +46,9 @@ namespace Com.PELRIREL.UI
 
             Scoreinfo.text = "当前分数：" + ObjectManager.instance.mePlayer.score;
             Taskinfo.text = string.Empty;
-            // LevelsType 1 is taken as race mode. There the score is compared with the player's
-            // own ranking entry, not with stage tasks.
-            if(vo.LevelsType !=1)
+            // In a Race level the score is compared with the player's own ranking entry, not with
+            // stage tasks.
+            if(vo.LevelsType != LevelsType.Race)
             {
             StageTask.StageTask task = StageTaskManager.instance.currentTask;
             if (task != null)
